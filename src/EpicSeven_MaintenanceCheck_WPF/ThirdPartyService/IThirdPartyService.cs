@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace ThirdPartyService
+{
+	public interface IThirdPartyService
+	{
+		Task<bool> GetIsMaintenanceAsync();
+	}
+}
