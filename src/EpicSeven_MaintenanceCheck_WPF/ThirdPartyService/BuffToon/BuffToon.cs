@@ -13,7 +13,7 @@ namespace ThirdPartyService
 		public async Task<bool> GetIsMaintenanceAsync()
 		{
 			RestClient _client = new RestClient();
-			_client.BaseUrl = new Uri("https://api-bufftoon.plaync.com");
+			_client.BaseUrl = new Uri(Environment.GetEnvironmentVariable("BUFFTOON_URL") ?? "https://api-bufftoon.plaync.com");
 
 			RestRequest _request = new RestRequest("/api/service");
 
