@@ -18,8 +18,7 @@ public static class BuffToonApi
 		{
 			while (true)
 			{
-				HttpListenerContext context = await listener.GetContextAsync();
-				context.Response.Close(body, false);
+				(await listener.GetContextAsync()).Response.Close(body, false);
 			}
 		});
 		return listener;
